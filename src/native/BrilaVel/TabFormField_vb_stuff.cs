@@ -1070,6 +1070,57 @@ namespace BrilaVel
 			}
 		}
 
+		private int TextBoxNumber (System.Windows.Forms.TextBox box) {
+			int value;
+			if (!int.TryParse(box.Text, out value)) value = -1;
+			return value;
+		}
+
+		private void TextBoxSize_Validating(object sender, System.ComponentModel.CancelEventArgs e) {
+			if (! m_blnInitDone) return;
+
+			PushUndoModifyObject();
+
+			m_formfield.m_size = TextBoxNumber(TextBoxSize);
+			m_formfield.RecalcFormField();
+		}
+
+		private void TextBoxMax_Validating(object sender, System.ComponentModel.CancelEventArgs e) {
+			if (! m_blnInitDone) return;
+
+			PushUndoModifyObject();
+
+			m_formfield.m_maxlength = TextBoxNumber(TextBoxMax);
+			m_formfield.RecalcFormField();
+		}
+
+		private void TextBoxCols_Validating(object sender, System.ComponentModel.CancelEventArgs e) {
+			if (! m_blnInitDone) return;
+
+			PushUndoModifyObject();
+
+			m_formfield.m_cols = TextBoxNumber(TextBoxCols);
+			m_formfield.RecalcFormField();
+		}
+
+		private void TextBoxRows_Validating(object sender, System.ComponentModel.CancelEventArgs e) {
+			if (! m_blnInitDone) return;
+
+			PushUndoModifyObject();
+
+			m_formfield.m_rows = TextBoxNumber(TextBoxRows);
+			m_formfield.RecalcFormField();
+		}
+
+		private void TextBoxListSize_Validating(object sender, System.ComponentModel.CancelEventArgs e) {
+			if (! m_blnInitDone) return;
+
+			PushUndoModifyObject();
+
+			m_formfield.m_size = TextBoxNumber(TextBoxListSize);
+			m_formfield.RecalcFormField();
+		}
+
 		private void ComboTextWrap_SelectedIndexChanged(System.Object sender, System.EventArgs e) {
 			if (! m_blnInitDone) return;
 			

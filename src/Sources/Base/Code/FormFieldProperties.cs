@@ -8,6 +8,7 @@ namespace BrilaVel
 {
 	public class FormFieldPropertyClass : ClassBasePropertiesObject
 	{
+		private OBJFField m_ff;
 
 		public FormFieldPropertyClass(LMHypKernelWrp11.CLMObject objet, KernelManageObject.CLMManageObject manobjet)
 		{
