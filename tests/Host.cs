@@ -48,6 +48,27 @@ namespace BrilaVel.Tests
 			return new KernFileIO.KernFileIO(new StringReader(text));
 		}
 
+		// Shows the field's tab in a TabPage of an open form, as the host does; the tabs are cached in `tabs`.
+		public static TabFormField Tab(OBJFField field, System.Collections.Generic.Dictionary<string, object> tabs = null)
+		{
+			var form = new Form { Width = 640, Height = 440 };
+			var control = new TabControl { Dock = DockStyle.Fill };
+			var page = new TabPage("Form field");
+			control.TabPages.Add(page);
+			form.Controls.Add(control);
+			form.Show();
+			field.m_tabelems = tabs ?? new System.Collections.Generic.Dictionary<string, object>();
+			field.ShowTabElement(page);
+			return (TabFormField)page.Controls[0];
+		}
+
+		// Raises a control's protected event, as the user's action would (Validating, LostFocus, DoubleClick).
+		public static void Raise(Control control, string name, EventArgs e = null)
+		{
+			typeof(Control).GetMethod("On" + name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+				.Invoke(control, new object[] { e ?? (name == "Validating" ? new System.ComponentModel.CancelEventArgs() : EventArgs.Empty) });
+		}
+
 		// Runs the action on the next modal dialog that opens (a message box or an item dialog), then closes it.
 		public static void OnDialog(Action<Form> action)
 		{

@@ -801,6 +801,7 @@ namespace BrilaVel
 					return;
 				}
 			}
+			if (m_blnInitDone && CheckedListBoxListBox.SelectedIndex != -1) UpdateListBoxListValuesInElement();
 		}
 
 		private void ValidCheckForComboBox() {
@@ -810,6 +811,7 @@ namespace BrilaVel
 				UpdateListBoxComboValuesInElement();
 				return;
 			}
+			if (m_blnInitDone && CheckedListBoxCombo.SelectedIndex != -1) UpdateListBoxComboValuesInElement();
 		}
 
 		private void CheckedListBoxListBox_SelectedValueChanged(System.Object sender, System.EventArgs e) {
