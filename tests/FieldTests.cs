@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
@@ -338,6 +339,20 @@ namespace BrilaVel.Tests
 			var position = new TabPosition();
 			field.SetTabPosition(position);
 			Assert.EndsWith("True True True False False True False False True", position.m_label.Text);
+		}
+
+		[Fact]
+		public void PropertyGridShowsTheDimensionsOnly()
+		{
+			var field = Host.Field();
+			var props = (FormFieldPropertyClass)field.GetPropertyClass();
+			var grid = new PropertyGrid();
+			props.Init(field.Kernel(), grid);
+			Assert.Same(props, grid.SelectedObject);
+			var shown = TypeDescriptor.GetProperties(props, new Attribute[] { BrowsableAttribute.Yes });
+			Assert.Equal(new[] { "Height", "Width" }, shown.Cast<PropertyDescriptor>().Select(p => p.Name).OrderBy(n => n));
+			Assert.All(shown.Cast<PropertyDescriptor>(), p => Assert.Equal("CAT_DIMENSIONS", p.Category));
+			Assert.Equal((143, field.m_objectwrp.h), ((int)shown["Width"].GetValue(props), (int)shown["Height"].GetValue(props)));
 		}
 
 		static (bool, bool, bool, bool, bool, bool) Anchors(OBJFField field, EFormType type)
