@@ -130,6 +130,24 @@ namespace BrilaVel.Tests
 		}
 
 		[Fact]
+		public void OwnerFormAndVariableAreChosenAmongThePage()
+		{
+			var field = Host.Field();
+			var kernel = field.Kernel();
+			var form2 = new KernelManageObject.OBJForm();
+			form2.Init(kernel.AddObject("Form2", "WebForm.dll", form2));
+			var other = new OBJFField { m_Variable = "other" };
+			other.Init(kernel.AddObject("Field2", "WebFormField.dll", other));
+			field.m_OwnerForm = "Form2";
+			var tab = Host.Tab(field);
+			Assert.Equal(new[] { "Form1", "Form2" }, tab.ComboBoxOwnerForm.Items.Cast<string>());
+			Assert.Equal("Form2", tab.ComboBoxOwnerForm.Text);
+			Assert.Contains("other", tab.ComboBoxVariable.Items.Cast<string>());
+			tab.ComboBoxOwnerForm.SelectedIndex = 0;
+			Assert.Equal("Form1", field.m_OwnerForm);
+		}
+
+		[Fact]
 		public void VariableNameIsCheckedThenStored()
 		{
 			var field = Host.Field();
