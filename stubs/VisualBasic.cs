@@ -9,7 +9,7 @@ namespace Microsoft.VisualBasic
 {
 	public enum CompareMethod { Binary = 0, Text = 1 }
 
-	public enum MsgBoxStyle { OkOnly = 0, OkCancel = 1, Critical = 16, Question = 32, Exclamation = 48, Information = 64 }
+	public enum MsgBoxStyle { OkOnly = 0, Exclamation = 48 }
 
 	public static class Strings
 	{
