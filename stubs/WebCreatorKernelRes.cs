@@ -36,14 +36,12 @@ namespace LMWebCreatorKernelRes11
 	public class ClassBasePropertiesObject : ICustomTypeDescriptor
 	{
 		protected PropertyDescriptorCollection globalizedProps;
-		protected object m_kernel;
 		private LMHypKernelWrp11.CLMObject m_objectbase;
 
 		public void SetObjectBase(ref object objet) { m_objectbase = (LMHypKernelWrp11.CLMObject)objet; }
 
 		public virtual void Init(object _kernel, PropertyGrid _propertygrid)
 		{
-			m_kernel = _kernel;
 			_propertygrid.SelectedObject = this;
 		}
 
