@@ -97,6 +97,38 @@ namespace BrilaVel.Tests
 		}
 
 		[Fact]
+		public void TextKindsStillTakeChangesAfterTheTypeComesBackToText()
+		{
+			var field = Host.Field();
+			var tab = Host.Tab(field);
+			tab.RadioTextPassword.Checked = true;
+			tab.RadioCheck.Checked = true;
+			tab.RadioText.Checked = true;
+			tab.RadioTextMultiLines.Checked = true;
+			Assert.True(field.m_multilines && !field.m_password);
+			tab.RadioCheck.Checked = true;
+			tab.RadioText.Checked = true;
+			tab.RadioTextPassword.Checked = true;
+			Assert.True(field.m_password && !field.m_multilines);
+		}
+
+		[Fact]
+		public void SizesSurviveTheFormValidatingEveryBox()
+		{
+			var field = Host.Field();
+			var tab = Host.Tab(field);
+			tab.TextBoxSize.Text = "30";
+			Host.Raise(tab.TextBoxSize, "Validating");
+			tab.FindForm().ValidateChildren();
+			Assert.Equal(30, field.m_size);
+			tab.RadioList.Checked = true;
+			tab.TextBoxListSize.Text = "4";
+			Host.Raise(tab.TextBoxListSize, "Validating");
+			tab.FindForm().ValidateChildren();
+			Assert.Equal(4, field.m_size);
+		}
+
+		[Fact]
 		public void ValuesAndButtonActionReachTheField()
 		{
 			var field = Host.Field();

@@ -177,13 +177,14 @@ namespace BrilaVel
 						TextBoxInputText.Text = m_formfield.m_Value;
 						TextBoxInputMultiLinesText.Text = m_formfield.m_Value;
 
+						bool blnInitDone = m_blnInitDone;
 						if (m_formfield.m_password) {
 							RadioTextPassword.Checked = true;
 							if (m_formfield.m_size > -1) TextBoxSize.Text = Convert.ToString(m_formfield.m_size);
 							if (m_formfield.m_maxlength > -1) TextBoxMax.Text = Convert.ToString(m_formfield.m_maxlength);
 							m_blnInitDone = true;
 							RadioTextPassword_CheckedChanged(null, null);
-							m_blnInitDone = false;
+							m_blnInitDone = blnInitDone;
 						} else if (m_formfield.m_multilines) {
 							RadioTextMultiLines.Checked = true;
 							if (m_formfield.m_cols > -1) TextBoxCols.Text = Convert.ToString(m_formfield.m_cols);
@@ -192,7 +193,7 @@ namespace BrilaVel
 							if (m_formfield.m_wraptype == OBJFField.EWrapType.TYPE_DEFAULT) ComboTextWrap.SelectedIndex = 0; else if (m_formfield.m_wraptype == OBJFField.EWrapType.TYPE_OFF) ComboTextWrap.SelectedIndex = 1; else if (m_formfield.m_wraptype == OBJFField.EWrapType.TYPE_PHYSICAL) ComboTextWrap.SelectedIndex = 2; else if (m_formfield.m_wraptype == OBJFField.EWrapType.TYPE_VIRTUAL) ComboTextWrap.SelectedIndex = 3;
 							m_blnInitDone = true;
 							RadioTextNLines_CheckedChanged(null, null);
-							m_blnInitDone = false;
+							m_blnInitDone = blnInitDone;
 						} else {
 							RadioText1Line.Checked = true;
 							if (m_formfield.m_size > -1) TextBoxSize.Text = Convert.ToString(m_formfield.m_size);
@@ -1079,7 +1080,7 @@ namespace BrilaVel
 		}
 
 		private void TextBoxSize_Validating(object sender, System.ComponentModel.CancelEventArgs e) {
-			if (! m_blnInitDone) return;
+			if (! m_blnInitDone || ! TextBoxSize.Visible) return;
 
 			PushUndoModifyObject();
 
@@ -1115,7 +1116,7 @@ namespace BrilaVel
 		}
 
 		private void TextBoxListSize_Validating(object sender, System.ComponentModel.CancelEventArgs e) {
-			if (! m_blnInitDone) return;
+			if (! m_blnInitDone || ! TextBoxListSize.Visible) return;
 
 			PushUndoModifyObject();
 
