@@ -310,12 +310,13 @@ namespace BrilaVel.Tests
 		[Fact]
 		public void CopyTakesTheSettingsAndItsOwnItems()
 		{
-			var field = Host.Field();
+			var field = Host.Field(captcha: true);
 			field.m_type = EFormType.TYPE_INPUTCOMBOBOX;
 			field.m_Variable = "choice";
 			field.m_enabled = false;
 			field.m_ListValue = new[] { Item("One", "1", true) };
-			var copy = Host.Field();
+			(field.m_publickey, field.m_privatekey, field.m_theme) = ("pub", "priv", "White");
+			var copy = Host.Field(captcha: true);
 			copy.CopyFrom(field);
 			Assert.Equal(Host.Write(fio => field.Save(fio)), Host.Write(fio => copy.Save(fio)));
 			copy.m_ListValue[0].m_value = "Changed";

@@ -232,6 +232,11 @@ namespace BrilaVel.Tests
 			Assert.Equal(5, field.m_size);
 			tab.ButDelItemListbox.PerformClick();
 			Assert.Equal(new[] { "Two" }, field.m_ListValue.Select(v => v.m_value));
+			Item("[b]", "");
+			tab.ButAddItemListbox.PerformClick();
+			Item("a[1]", "x");
+			tab.ButAddItemListbox.PerformClick();
+			Assert.Equal(new[] { ("[b]", ""), ("a[1]", "x") }, field.m_ListValue.Skip(1).Select(v => (v.m_value, v.m_associatevalue)));
 		}
 
 		[Fact]
@@ -261,6 +266,7 @@ namespace BrilaVel.Tests
 		{
 			var tabs = new Dictionary<string, object>();
 			var first = Host.Field();
+			first.m_multilines = true;
 			var tab = Host.Tab(first, tabs);
 			var second = Host.Field();
 			second.m_type = EFormType.TYPE_INPUTBUTTON;
@@ -270,6 +276,8 @@ namespace BrilaVel.Tests
 			Assert.Equal("Go", tab.TextBoxInputButton.Text);
 			tab.RadioBoxReset.Checked = true;
 			Assert.Equal((2, 1), (second.m_buttonaction, first.m_buttonaction));
+			Host.Tab(Host.Field(), tabs);
+			Assert.True(tab.TextBoxSize.Visible && !tab.TextBoxCols.Visible);
 		}
 
 		[Fact]
@@ -319,6 +327,13 @@ namespace BrilaVel.Tests
 			Assert.Equal(new[] { 1, 2 }, list.CheckedIndices.Cast<int>());
 			editor.ButDelItemCombobox.PerformClick();
 			Assert.Equal(new[] { "Un  [1]", "Two" }, list.Items.Cast<string>());
+			Item("a[1]", "x");
+			editor.ButAddItemCombobox.PerformClick();
+			list.SelectedIndex = 2;
+			string shown = null;
+			Host.OnDialog(f => shown = ((FormItem)f).TextValue.Text + "|" + ((FormItem)f).TextAssValue.Text);
+			editor.ButModItemCombobox.PerformClick();
+			Assert.Equal("a[1]|x", shown);
 
 			editor.ButOk.PerformClick();
 			Assert.Equal((DialogResult.OK, 1), (editor.DialogResult, service.closed));

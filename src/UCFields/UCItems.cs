@@ -484,10 +484,10 @@ namespace BrilaVel
 			
 			value = str;
 			associate = "";
-			p = Strings.InStr(value, "[", CompareMethod.Binary);
-			if (p > 0)
+			p = Strings.InStrRev(value, "  [", -1, CompareMethod.Binary) + 2;
+			q = Strings.InStrRev(value, "]", -1, CompareMethod.Binary);
+			if (p > 2 && q == value.Length)
 			{
-				q = Strings.InStrRev(value, "]", -1, CompareMethod.Binary);
 				value = Strings.Mid(str, 1, p - 3);
 				associate = Strings.Mid(str, p + 1, q - p - 1);
 			}
@@ -505,6 +505,7 @@ namespace BrilaVel
 					tmppp = tmppp + "  [" + tmpfitem.TextAssValue.Text + "]";
 				this.CheckedListBoxCombo.Items.Add(tmppp);
 			}
+			tmpfitem.Dispose();
 			tmpfitem = null;
 		}
 		
@@ -541,6 +542,7 @@ namespace BrilaVel
 					tmpt = tmpt + "  [" + q.TextAssValue.Text + "]";
 				this.CheckedListBoxCombo.Items[this.CheckedListBoxCombo.SelectedIndex] = tmpt;
 			}
+			q.Dispose();
 			q = null;
 		}
 		

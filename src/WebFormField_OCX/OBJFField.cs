@@ -400,6 +400,8 @@ namespace BrilaVel
                         m_objectwrp.h = 22;
                         break;
                 }
+                g.Dispose();
+                arialBlack.Dispose();
                 m_kernel.ReflectSizeChange(ObjectName);
                 m_kernel.ReflectPropertyChange(ObjectName);
             }
@@ -470,6 +472,8 @@ namespace BrilaVel
                         m_objectwrp.h = 22;
                         break;
                 }
+                g.Dispose();
+                arialBlack.Dispose();
                 m_kernel.ReflectSizeChange(ObjectName);
                 m_kernel.ReflectPropertyChange(ObjectName);
             }
@@ -784,7 +788,7 @@ namespace BrilaVel
                     }
                     else
                     {
-                        graf.DrawImage(m_bmpArrowUp, xi + wi - wArrow - 1, yi + hi - hArrow - 1);
+                        graf.DrawImage(m_bmpArrowUpDown, xi + wi - wArrow - 1, yi + hi - hArrow - 1);
                     }
 
                     for (int i = 0; i < m_ListValue.Count<CValue>(); i++)
@@ -910,21 +914,25 @@ namespace BrilaVel
                             var argresman13 = m_ResMan;
                             var argrimg3 = (Image)argresman13.GetObject("captcha");
                             graf.DrawImage(argrimg3, xi, yi, 318, 129);
+                            argrimg3.Dispose();
                             break;
                         case var case1 when case1 == "White":
                             var argresman14 = m_ResMan;
                             var argrimg4 = (Image)argresman14.GetObject("captcha_white");
                             graf.DrawImage(argrimg4, xi, yi, 318, 129);
+                            argrimg4.Dispose();
                             break;
                         case var case2 when case2 == "Blackglass":
                             var argresman15 = m_ResMan;
                             var argrimg5 = (Image)argresman15.GetObject("captcha_blackglass");
                             graf.DrawImage(argrimg5, xi, yi, 318, 129);
+                            argrimg5.Dispose();
                             break;
                         case var case3 when case3 == "Clean":
                             var argresman16 = m_ResMan;
                             var argrimg6 = (Image)argresman16.GetObject("captcha_clean");
                             graf.DrawImage(argrimg6, xi, yi, 442, 108);
+                            argrimg6.Dispose();
                             break;
                     }
                     break;
@@ -932,6 +940,7 @@ namespace BrilaVel
                     var argresman17 = m_ResMan;
                     var argrimg7 = (Image)argresman17.GetObject("file_img");
                     graf.DrawImage(argrimg7, xi, yi, 174, 22);
+                    argrimg7.Dispose();
                     break;
             }
         }
@@ -964,6 +973,10 @@ namespace BrilaVel
                 case EFormType.TYPE_CAPTCHA:
                     if (m_theme == "Clean")
                         graf.DrawImage(m_bmpCaptchaThumbnail_clean, 0, 0, wi, hi);
+                    else if (m_theme == "White")
+                        graf.DrawImage(m_bmpCaptchaThumbnail_white, 0, 0, wi, hi);
+                    else if (m_theme == "Blackglass")
+                        graf.DrawImage(m_bmpCaptchaThumbnail_blackglass, 0, 0, wi, hi);
                     else
                         graf.DrawImage(m_bmpCaptchaThumbnail, 0, 0, wi, hi);
                     break;
@@ -1464,6 +1477,9 @@ namespace BrilaVel
             this.m_mustmail = objfield.m_mustmail;
             this.m_wraptype = objfield.m_wraptype;
             this.m_type = objfield.m_type;
+            this.m_publickey = objfield.m_publickey;
+            this.m_privatekey = objfield.m_privatekey;
+            this.m_theme = objfield.m_theme;
 
             this.m_ListValue = new OBJFField.CValue[objfield.m_ListValue.Count() - 1 + 1];
             for (int i = 0; i <= (int)(objfield.m_ListValue.Count() - 1); i++)

@@ -60,9 +60,9 @@ namespace BrilaVel
 			value = str;
 			associate = "";
 			
-			int iAssStart = Microsoft.VisualBasic.Strings.InStr(value, "[");
-			if (iAssStart > 0) {
-				int iAssEnd = Microsoft.VisualBasic.Strings.InStrRev(value, "]");
+			int iAssStart = Microsoft.VisualBasic.Strings.InStrRev(value, "  [") + 2;
+			int iAssEnd = Microsoft.VisualBasic.Strings.InStrRev(value, "]");
+			if (iAssStart > 2 && iAssEnd == value.Length) {
 				value = Microsoft.VisualBasic.Strings.Mid(str, 1, iAssStart - 3);
 				associate = Microsoft.VisualBasic.Strings.Mid(str, iAssStart + 1, iAssEnd - iAssStart - 1);
 			}
@@ -198,6 +198,9 @@ namespace BrilaVel
 							RadioText1Line.Checked = true;
 							if (m_formfield.m_size > -1) TextBoxSize.Text = Convert.ToString(m_formfield.m_size);
 							if (m_formfield.m_maxlength > -1) TextBoxMax.Text = Convert.ToString(m_formfield.m_maxlength);
+							m_blnInitDone = true;
+							RadioText1Line_CheckedChanged(null, null);
+							m_blnInitDone = blnInitDone;
 						}
 
 						break;
@@ -673,6 +676,7 @@ namespace BrilaVel
 				UpdateListBoxListValuesInElement();
 			}
 
+			frmval.Dispose();
 			frmval = null;
 		}
 		
@@ -691,6 +695,7 @@ namespace BrilaVel
 				UpdateListBoxComboValuesInElement();
 			}
 
+			frmval.Dispose();
 			frmval = null;
 		}
 
@@ -748,6 +753,7 @@ namespace BrilaVel
 				UpdateListBoxListValuesInElement();
 			}
 
+			frmval.Dispose();
 			frmval = null;
 		}
 
@@ -773,6 +779,7 @@ namespace BrilaVel
 				UpdateListBoxComboValuesInElement();
 			}
 
+			frmval.Dispose();
 			frmval = null;
 		}
 		
@@ -948,7 +955,7 @@ namespace BrilaVel
 		private void TextBoxInputRadio_KeyUp(System.Object sender, System.Windows.Forms.KeyEventArgs e) {
 			if (e.KeyCode == System.Windows.Forms.Keys.Return) TextBoxInputRadio_LostFocus(null, null);
 			if (e.KeyCode == System.Windows.Forms.Keys.Escape) {
-				m_formfield.m_Value = TextBoxInputRadio.Text;
+				TextBoxInputRadio.Text = m_formfield.m_Value;
 				TextBoxInputRadio.SelectionStart = TextBoxInputRadio.Text.Length;
 			}
 		}
@@ -983,7 +990,7 @@ namespace BrilaVel
 		private void TextBoxHidden_KeyUp(System.Object sender, System.Windows.Forms.KeyEventArgs e) {
 			if (e.KeyCode == System.Windows.Forms.Keys.Return) TextBoxHidden_LostFocus(null, null);
 			if (e.KeyCode == System.Windows.Forms.Keys.Escape) {
-				m_formfield.m_Value = TextBoxHidden.Text;
+				TextBoxHidden.Text = m_formfield.m_Value;
 				TextBoxHidden.SelectionStart = TextBoxHidden.Text.Length;
 			}
 		}
@@ -1009,7 +1016,7 @@ namespace BrilaVel
 		private void TextBoxInputButton_KeyUp(System.Object sender, System.Windows.Forms.KeyEventArgs e) {
 			if (e.KeyCode == System.Windows.Forms.Keys.Return) TextBoxInputButton_LostFocus(null, null);
 			if (e.KeyCode == System.Windows.Forms.Keys.Escape) {
-				m_formfield.m_Value = TextBoxInputButton.Text;
+				TextBoxInputButton.Text = m_formfield.m_Value;
 				TextBoxInputButton.SelectionStart = TextBoxInputButton.Text.Length;
 			}
 		}
@@ -1054,7 +1061,7 @@ namespace BrilaVel
 		private void TextBoxInputText_KeyUp(System.Object sender, System.Windows.Forms.KeyEventArgs e) {
 			if (e.KeyCode == System.Windows.Forms.Keys.Return) TextBoxInputText_LostFocus(null, null);
 			if (e.KeyCode == System.Windows.Forms.Keys.Escape) {
-				m_formfield.m_Value = TextBoxInputText.Text;
+				TextBoxInputText.Text = m_formfield.m_Value;
 				TextBoxInputText.SelectionStart = TextBoxInputText.Text.Length;
 			}
 		}
@@ -1168,7 +1175,7 @@ namespace BrilaVel
 		private void TextBoxInputMultiLinesText_KeyUp(System.Object sender, System.Windows.Forms.KeyEventArgs e) {
 			if (e.KeyCode == System.Windows.Forms.Keys.Return) TextBoxInputMultiLinesText_LostFocus(null, null);
 			if (e.KeyCode == System.Windows.Forms.Keys.Escape) {
-				m_formfield.m_Value = TextBoxInputMultiLinesText.Text;
+				TextBoxInputMultiLinesText.Text = m_formfield.m_Value;
 				TextBoxInputMultiLinesText.SelectionStart = TextBoxInputMultiLinesText.Text.Length;
 			}
 		}
@@ -1193,7 +1200,7 @@ namespace BrilaVel
 		private void TextBoxInputCheck_KeyUp(System.Object sender, System.Windows.Forms.KeyEventArgs e) {
 			if (e.KeyCode == System.Windows.Forms.Keys.Return) TextBoxInputCheck_LostFocus(null, null);
 			if (e.KeyCode == System.Windows.Forms.Keys.Escape) {
-				m_formfield.m_Value = TextBoxInputCheck.Text;
+				TextBoxInputCheck.Text = m_formfield.m_Value;
 				TextBoxInputCheck.SelectionStart = TextBoxInputCheck.Text.Length;
 			}
 		}
@@ -1216,16 +1223,22 @@ namespace BrilaVel
 		#region Control event(s) - Captcha
 		
 		private void txtPrivateKey_TextChanged(object sender, System.EventArgs e) {
+			if (! m_blnInitDone) return;
+
 			PushUndoModifyObject();
 			m_formfield.m_privatekey = txtPrivateKey.Text;
 		}
 
 		private void txtPublicKey_TextChanged(object sender, System.EventArgs e) {
+			if (! m_blnInitDone) return;
+
 			PushUndoModifyObject();
 			m_formfield.m_publickey = txtPublicKey.Text;
 		}
 
 		private void cboTheme_SelectedIndexChanged(object sender, System.EventArgs e) {
+			if (! m_blnInitDone) return;
+
 			PushUndoModifyObject();
 			m_formfield.m_theme = cboTheme.Text;
 			m_formfield.RecalcFormField();
