@@ -283,13 +283,12 @@ namespace BrilaVel
                 int w;
                 int h;
                 System.Drawing.Graphics g = System.Drawing.Graphics.FromHwnd(System.IntPtr.Zero);
-                System.Drawing.Font arialBlack = new Font(m_kernel.GetEditFont(), fontpointsize, FontStyle.Regular, GraphicsUnit.Point);
-                System.Drawing.SizeF textSize = new System.Drawing.SizeF();
-                textSize = g.MeasureString("ABCDEFGHIJKLMNOPQRSTUVWXYZabcdefghijklmnopqrstuvwxyz", arialBlack);
+                System.Drawing.Font editFont = new Font(m_kernel.GetEditFont(), fontpointsize, FontStyle.Regular, GraphicsUnit.Point);
+                System.Drawing.SizeF textSize = g.MeasureString("ABCDEFGHIJKLMNOPQRSTUVWXYZabcdefghijklmnopqrstuvwxyz", editFont);
                 int averageCharW = 6;
                 if (m_type == EFormType.TYPE_INPUTBUTTON)
                 {
-                    textSize = g.MeasureString(m_Value, arialBlack);
+                    textSize = g.MeasureString(m_Value, editFont);
                     if (textSize.Width == 0)
                         textSize.Width = 9;
                 }
@@ -401,7 +400,7 @@ namespace BrilaVel
                         break;
                 }
                 g.Dispose();
-                arialBlack.Dispose();
+                editFont.Dispose();
                 m_kernel.ReflectSizeChange(ObjectName);
                 m_kernel.ReflectPropertyChange(ObjectName);
             }
@@ -410,12 +409,11 @@ namespace BrilaVel
                 int w;
                 int h;
                 System.Drawing.Graphics g = System.Drawing.Graphics.FromHwnd(System.IntPtr.Zero);
-                System.Drawing.Font arialBlack = new Font(m_kernel.GetEditFont(), fontpointsize, FontStyle.Regular, GraphicsUnit.Point);
-                System.Drawing.SizeF textSize = new System.Drawing.SizeF();
-                textSize = g.MeasureString("ABCDEFGHIJKLMNOPQRSTUVWXYZabcdefghijklmnopqrstuvwxyz", arialBlack);
+                System.Drawing.Font editFont = new Font(m_kernel.GetEditFont(), fontpointsize, FontStyle.Regular, GraphicsUnit.Point);
+                System.Drawing.SizeF textSize = g.MeasureString("ABCDEFGHIJKLMNOPQRSTUVWXYZabcdefghijklmnopqrstuvwxyz", editFont);
                 if (m_type == EFormType.TYPE_INPUTBUTTON)
                 {
-                    textSize = g.MeasureString(m_Value, arialBlack);
+                    textSize = g.MeasureString(m_Value, editFont);
                     if (textSize.Width == 0)
                         textSize.Width = 9;
                 }
@@ -473,7 +471,7 @@ namespace BrilaVel
                         break;
                 }
                 g.Dispose();
-                arialBlack.Dispose();
+                editFont.Dispose();
                 m_kernel.ReflectSizeChange(ObjectName);
                 m_kernel.ReflectPropertyChange(ObjectName);
             }
@@ -483,9 +481,8 @@ namespace BrilaVel
         {
             listvar = new string[0];
 
-            LMHypKernelWrp11.CLMKernel argkernel = m_kernel;
             object names;
-            argkernel.GetListObjectName(out names);
+            m_kernel.GetListObjectName(out names);
             string[] listname = (string[])names;
             if (listname == null)
                 return;
@@ -493,23 +490,23 @@ namespace BrilaVel
 
             for (int i = 1; i <= nl; i++)
             {
-                CLMManageObject Object = m_kernelmanage.GetManageObjectFromName(m_kernel, listname[i]);
-                if (Object == null)
+                CLMManageObject manageobject = m_kernelmanage.GetManageObjectFromName(m_kernel, listname[i]);
+                if (manageobject == null)
                 {
                     continue;
                 }
-                else if (Strings.StrComp(Object.ObjectName, "", CompareMethod.Binary) == 0)
+                else if (Strings.StrComp(manageobject.ObjectName, "", CompareMethod.Binary) == 0)
                 {
                     continue;
                 }
                 
-                if (Object is OBJFField)
+                if (manageobject is OBJFField)
                 {
-                    if (Strings.StrComp(((OBJFField)Object).m_Variable, "", CompareMethod.Binary)!=0)
+                    if (Strings.StrComp(((OBJFField)manageobject).m_Variable, "", CompareMethod.Binary)!=0)
                     {
                         int nb2 = listvar.Count<string>();
                         listvar = (string[])Utils.CopyArray(listvar, new string[nb2 + 1]);
-                        listvar[nb2] = ((OBJFField)Object).m_Variable;
+                        listvar[nb2] = ((OBJFField)manageobject).m_Variable;
                     }
                 }
             }
@@ -519,9 +516,8 @@ namespace BrilaVel
         {
             listform = new string[0];
 
-            LMHypKernelWrp11.CLMKernel argkernel = m_kernel;
             object names;
-            argkernel.GetListObjectName(out names);
+            m_kernel.GetListObjectName(out names);
             string[] listname = (string[])names;
             if (listname == null)
                 return;
@@ -529,22 +525,22 @@ namespace BrilaVel
 
             for (int i = 1; i <= nl; i++)
             {
-                CLMManageObject Object = m_kernelmanage.GetManageObjectFromName(m_kernel, listname[i]);
-                if (Object == null)
+                CLMManageObject manageobject = m_kernelmanage.GetManageObjectFromName(m_kernel, listname[i]);
+                if (manageobject == null)
                 {
                     continue;
                 }
-                else if (Strings.StrComp(Object.ObjectName, "", CompareMethod.Binary) == 0)
+                else if (Strings.StrComp(manageobject.ObjectName, "", CompareMethod.Binary) == 0)
                 {
                     continue;
                 }
 
-                string name = Object.GetType().Name;
+                string name = manageobject.GetType().Name;
                 if (Strings.StrComp(name, "OBJForm", CompareMethod.Binary) == 0)
                 {
                     int nb2 = listform.Count<string>();
                     listform = (string[])Utils.CopyArray(listform, new string[nb2 + 1]);
-                    listform[nb2] = Object.ObjectName;
+                    listform[nb2] = manageobject.ObjectName;
                 }
             }
         }
@@ -574,27 +570,27 @@ namespace BrilaVel
         public void LoadListFromValue()
         {
             string[] splited = Strings.Split(m_Value, "{");
-            string s;
-            string j;
-            var b = new bool();
+            string value;
+            string associate;
+            bool selected;
             int nl2 = (int)Math.Round(splited.Count<string>() / 3d);
             if (nl2 == 0)
                 return;
-            m_ListValue = new CValue[nl2 - 1 + 1];
+            m_ListValue = new CValue[nl2];
 
             int k = 0;
             int nl = nl2 - 1;
             for(int i = 0; i <= nl; i = i + 1)
             {
                 k = i * 3;
-                s = splited[k + 1].Replace("}", "").Trim();
-                j = splited[k + 2].Replace("}", "").Trim();
-                b = Conversions.ToBoolean(splited[k + 3].Replace("}", "").Trim());
+                value = splited[k + 1].Replace("}", "").Trim();
+                associate = splited[k + 2].Replace("}", "").Trim();
+                selected = Conversions.ToBoolean(splited[k + 3].Replace("}", "").Trim());
 
                 CValue MyValue = new CValue();
-                MyValue.m_value = s;
-                MyValue.m_associatevalue = j;
-                MyValue.m_selected = b;
+                MyValue.m_value = value;
+                MyValue.m_associatevalue = associate;
+                MyValue.m_selected = selected;
 
                 m_ListValue[i] = MyValue;
             }
@@ -607,14 +603,11 @@ namespace BrilaVel
             string strBuffer = "";
             try
             {
-                var argfio = fio;
-                argfio.LoadStringW(ref m_OwnerForm);
+                fio.LoadStringW(ref m_OwnerForm);
                 if (Strings.StrComp(m_OwnerForm, "NULL", CompareMethod.Binary) == 0) m_OwnerForm = "";
-                var argfio1 = fio;
-                argfio1.LoadStringW(ref m_Variable);
+                fio.LoadStringW(ref m_Variable);
                 if (Strings.StrComp(m_Variable, "NULL", CompareMethod.Binary) == 0) m_Variable = "";
-                var argfio2 = fio;
-                argfio2.LoadStringW(ref strBuffer);
+                fio.LoadStringW(ref strBuffer);
                 string[] temp;
                 temp = strBuffer.Split(new[] { ' ' });
                 m_type = (EFormType)Conversions.ToInteger(temp[0]);
@@ -679,39 +672,32 @@ namespace BrilaVel
             string strBuffer;
             strBuffer = m_OwnerForm;
             if (Strings.StrComp(strBuffer, "", CompareMethod.Binary) == 0) strBuffer = "NULL";
-            var argfio = fio;
-            argfio.WriteString(strBuffer);
+            fio.WriteString(strBuffer);
             strBuffer = m_Variable;
             if (Strings.StrComp(strBuffer, "", CompareMethod.Binary) == 0) strBuffer = "NULL";
-            var argfio1 = fio;
-            argfio1.WriteString(strBuffer);
+            fio.WriteString(strBuffer);
             
-            var argfio2 = fio;
-            argfio2.WriteString(((int)m_type).ToString() + " " +
+            fio.WriteString(((int)m_type).ToString() + " " +
                                 Convert.ToByte(m_checked).ToString() + " " +
                                 Convert.ToByte(m_password).ToString() + " " +
                                 Convert.ToByte(m_multilines).ToString() );
 
-            var argfio3 = fio;
-            argfio3.WriteString(m_size.ToString() + " " +
+            fio.WriteString(m_size.ToString() + " " +
                                m_maxlength.ToString() + " " +
                                m_cols.ToString() + " " +
                                m_rows.ToString());
 
-            var argfio4 = fio;
-            argfio4.WriteString(((int)m_wraptype).ToString() + " " +
+            fio.WriteString(((int)m_wraptype).ToString() + " " +
                                 Convert.ToByte(m_allowmultiselect).ToString() + " " +
                                 Convert.ToByte(m_enabled).ToString() + " " +
                                 m_buttonaction.ToString());
 
-            var argfio5 = fio;
-                argfio5.WriteString(Convert.ToByte(m_required).ToString() + " " +
+            fio.WriteString(Convert.ToByte(m_required).ToString() + " " +
                                     Convert.ToByte(m_mustdigit).ToString() + " " +
                                     Convert.ToByte(m_mustalpha).ToString() + " " +
                                     Convert.ToByte(m_mustmail).ToString());
 
-            var argfio6 = fio; 
-            argfio6.WriteString("[Value]");
+            fio.WriteString("[Value]");
             if(m_type == EFormType.TYPE_INPUTLISTBOX || m_type == EFormType.TYPE_INPUTCOMBOBOX)
             {
                 int nl = m_ListValue.Count<CValue>() - 1;
@@ -722,31 +708,25 @@ namespace BrilaVel
                     l = "{" + Value.m_value + "}" +
                         " {" +Value.m_associatevalue + "}";
                     l = l + " {" +Convert.ToByte(Value.m_selected).ToString() + "}";
-                    var argfio7 = fio;
-                    argfio7.WriteString(l);
+                    fio.WriteString(l);
                 }
             }
             else
             {
-                var argfio8 = fio;
-                argfio8.WriteString(m_Value);
+                fio.WriteString(m_Value);
             }
-            var argfio9 = fio;
-            argfio9.WriteString("[/Value]");
+            fio.WriteString("[/Value]");
 
             if (m_kernel.GetAppSwitch("DEV", "CaptchaEnabled", 0) != 0)
             {
                 strBuffer = m_publickey;
                 if (Strings.StrComp(strBuffer, "", CompareMethod.Binary) == 0) strBuffer = "NULL";
-                var argfio10 = fio;
-                argfio10.WriteString(strBuffer);
+                fio.WriteString(strBuffer);
                 strBuffer = m_privatekey;
                 if (Strings.StrComp(strBuffer, "", CompareMethod.Binary) == 0) strBuffer = "NULL";
-                var argfio11 = fio;
-                argfio11.WriteString(strBuffer);
+                fio.WriteString(strBuffer);
 
-                var argfio12 = fio;
-                argfio12.WriteString(m_theme);
+                fio.WriteString(m_theme);
             }
 
             return true;
@@ -755,12 +735,11 @@ namespace BrilaVel
         public override void Draw(Graphics graf, int xi, int yi, int wi, int hi)
         {
 
-            System.Drawing.Font arialBlack = new Font(m_kernel.GetEditFont(), fontpointsize, FontStyle.Regular);
+            System.Drawing.Font editFont = new Font(m_kernel.GetEditFont(), fontpointsize, FontStyle.Regular);
             switch (m_type)
             {
                 case EFormType.TYPE_INPUTLISTBOX:
-                    var argbrush = new SolidBrush(Color.White);
-                    graf.FillRectangle(argbrush, xi, yi, wi, hi);
+                    graf.FillRectangle(new SolidBrush(Color.White), xi, yi, wi, hi);
                     graf.DrawRectangle(new Pen(Color.Black), xi, yi, wi - 1, hi - 1);
 
                     int wArrow, hArrow;
@@ -794,12 +773,11 @@ namespace BrilaVel
                     for (int i = 0; i < m_ListValue.Count<CValue>(); i++)
                     {
                         TextFormatFlags flags = TextFormatFlags.NoPrefix | TextFormatFlags.PreserveGraphicsClipping;
-                        TextRenderer.DrawText(graf, m_ListValue[i].m_value, arialBlack, new System.Drawing.Rectangle(xi + 1, yi + 2 + i * 16, wi - wArrow - 3, 16), Color.Black, flags);
+                        TextRenderer.DrawText(graf, m_ListValue[i].m_value, editFont, new System.Drawing.Rectangle(xi + 1, yi + 2 + i * 16, wi - wArrow - 3, 16), Color.Black, flags);
                     }
                     break;
                 case EFormType.TYPE_INPUTCOMBOBOX:
-                    var SolidBrush = new SolidBrush(Color.White);
-                    graf.FillRectangle(SolidBrush, xi, yi, wi, hi);
+                    graf.FillRectangle(new SolidBrush(Color.White), xi, yi, wi, hi);
                     graf.DrawRectangle(new Pen(Color.Black), xi, yi, wi - 1, hi - 1);
 
                     string Selected = "";
@@ -813,7 +791,7 @@ namespace BrilaVel
                     int len = Selected.Length;
 
                     if (len > 0) // Add the caption 
-                        TextRenderer.DrawText(graf, Selected, arialBlack, new Point(xi + 1, yi + 2), Color.Black, TextFormatFlags.NoPrefix | TextFormatFlags.PreserveGraphicsClipping);
+                        TextRenderer.DrawText(graf, Selected, editFont, new Point(xi + 1, yi + 2), Color.Black, TextFormatFlags.NoPrefix | TextFormatFlags.PreserveGraphicsClipping);
 
                     int wDownArrow = m_bmpComboDown.Width;
 
@@ -821,17 +799,15 @@ namespace BrilaVel
                     break;
 
                 case EFormType.TYPE_INPUTHIDDEN:
-                    var Solidbrush1 = new SolidBrush(Color.LightGray);
-                    graf.FillRectangle(Solidbrush1, xi, yi, wi, hi);
+                    graf.FillRectangle(new SolidBrush(Color.LightGray), xi, yi, wi, hi);
                     graf.DrawRectangle(new Pen(Color.Black), xi, yi, wi - 1, hi - 1);
 
                     if (m_Value.Length > 0) // Add the caption
-                        TextRenderer.DrawText(graf, m_Value, arialBlack, new Point(xi, yi + 3), Color.Black, TextFormatFlags.NoPrefix | TextFormatFlags.PreserveGraphicsClipping);
+                        TextRenderer.DrawText(graf, m_Value, editFont, new Point(xi, yi + 3), Color.Black, TextFormatFlags.NoPrefix | TextFormatFlags.PreserveGraphicsClipping);
                     break;
 
                 case EFormType.TYPE_INPUTTEXT:
-                    var Solidbrush2 = new SolidBrush(Color.White);
-                    graf.FillRectangle(Solidbrush2, xi, yi, wi, hi);
+                    graf.FillRectangle(new SolidBrush(Color.White), xi, yi, wi, hi);
                     graf.DrawRectangle(new Pen(Color.Black), xi, yi, wi - 1, hi - 1);
 
                     if (m_multilines)
@@ -842,11 +818,11 @@ namespace BrilaVel
                         graf.FillRectangle(new SolidBrush(Color.FromArgb(255, 250, 250, 250)),
                                             xi + wi - wArrow1 - 2, yi + 1, wArrow1, hi - 2);
 
-                        Font a = new Font("Courier New", fontpointsize, FontStyle.Regular);
+                        Font courierFont = new Font("Courier New", fontpointsize, FontStyle.Regular);
 
                         TextFormatFlags flags = TextFormatFlags.ExternalLeading | TextFormatFlags.NoPrefix
                             | TextFormatFlags.WordBreak | TextFormatFlags.PreserveGraphicsClipping;
-                        TextRenderer.DrawText(graf, m_Value, a, new System.Drawing.Rectangle(xi + 1, yi + 1, wi - wArrow1 - 1 - 5, hi - 1), Color.Black, flags);
+                        TextRenderer.DrawText(graf, m_Value, courierFont, new System.Drawing.Rectangle(xi + 1, yi + 1, wi - wArrow1 - 1 - 5, hi - 1), Color.Black, flags);
 
                         graf.DrawImage(m_bmpArrowUp, xi + wi - wArrow1 - 1, yi + 1);
                         graf.DrawImage(m_bmpArrowDown, xi + wi - wArrow1 - 1, yi + hi - hArrow1 - 1);
@@ -860,11 +836,11 @@ namespace BrilaVel
                             int nl = m_Value.Length - 1;
                             for (int i = 0; i <= nl; i++)
                                 s = s + "*";
-                            TextRenderer.DrawText(graf, s, arialBlack, new Point(xi + 1, yi + 3), Color.Black, TextFormatFlags.PreserveGraphicsClipping);
+                            TextRenderer.DrawText(graf, s, editFont, new Point(xi + 1, yi + 3), Color.Black, TextFormatFlags.PreserveGraphicsClipping);
                         }
                         else
                         {
-                            TextRenderer.DrawText(graf, m_Value, arialBlack, new Point(xi + 1, yi + 3), Color.Black, TextFormatFlags.NoPrefix | TextFormatFlags.PreserveGraphicsClipping);
+                            TextRenderer.DrawText(graf, m_Value, editFont, new Point(xi + 1, yi + 3), Color.Black, TextFormatFlags.NoPrefix | TextFormatFlags.PreserveGraphicsClipping);
                         }
                     }
                     break;
@@ -900,47 +876,41 @@ namespace BrilaVel
 
                     if (m_Value.Length > 0)
                     {
-                        System.Drawing.SizeF textSize1 = new System.Drawing.SizeF();
-                        textSize1 = graf.MeasureString(m_Value, arialBlack);
+                        System.Drawing.SizeF textSize1 = graf.MeasureString(m_Value, editFont);
 
-                        TextRenderer.DrawText(graf, m_Value, arialBlack, new Point(xi + (int)Math.Round((wi - textSize1.Width) / 2d) - 2, yi + 3), Color.Black, TextFormatFlags.NoPrefix | TextFormatFlags.PreserveGraphicsClipping);
+                        TextRenderer.DrawText(graf, m_Value, editFont, new Point(xi + (int)Math.Round((wi - textSize1.Width) / 2d) - 2, yi + 3), Color.Black, TextFormatFlags.NoPrefix | TextFormatFlags.PreserveGraphicsClipping);
                     }
                     break;
 
                 case EFormType.TYPE_CAPTCHA:
                     switch (m_theme)
                     {
-                        case var @case when @case == "Red":
-                            var argresman13 = m_ResMan;
-                            var argrimg3 = (Image)argresman13.GetObject("captcha");
-                            graf.DrawImage(argrimg3, xi, yi, 318, 129);
-                            argrimg3.Dispose();
+                        case "Red":
+                            var captchaRed = (Image)m_ResMan.GetObject("captcha");
+                            graf.DrawImage(captchaRed, xi, yi, 318, 129);
+                            captchaRed.Dispose();
                             break;
-                        case var case1 when case1 == "White":
-                            var argresman14 = m_ResMan;
-                            var argrimg4 = (Image)argresman14.GetObject("captcha_white");
-                            graf.DrawImage(argrimg4, xi, yi, 318, 129);
-                            argrimg4.Dispose();
+                        case "White":
+                            var captchaWhite = (Image)m_ResMan.GetObject("captcha_white");
+                            graf.DrawImage(captchaWhite, xi, yi, 318, 129);
+                            captchaWhite.Dispose();
                             break;
-                        case var case2 when case2 == "Blackglass":
-                            var argresman15 = m_ResMan;
-                            var argrimg5 = (Image)argresman15.GetObject("captcha_blackglass");
-                            graf.DrawImage(argrimg5, xi, yi, 318, 129);
-                            argrimg5.Dispose();
+                        case "Blackglass":
+                            var captchaBlackglass = (Image)m_ResMan.GetObject("captcha_blackglass");
+                            graf.DrawImage(captchaBlackglass, xi, yi, 318, 129);
+                            captchaBlackglass.Dispose();
                             break;
-                        case var case3 when case3 == "Clean":
-                            var argresman16 = m_ResMan;
-                            var argrimg6 = (Image)argresman16.GetObject("captcha_clean");
-                            graf.DrawImage(argrimg6, xi, yi, 442, 108);
-                            argrimg6.Dispose();
+                        case "Clean":
+                            var captchaClean = (Image)m_ResMan.GetObject("captcha_clean");
+                            graf.DrawImage(captchaClean, xi, yi, 442, 108);
+                            captchaClean.Dispose();
                             break;
                     }
                     break;
                 case EFormType.TYPE_FILE:
-                    var argresman17 = m_ResMan;
-                    var argrimg7 = (Image)argresman17.GetObject("file_img");
-                    graf.DrawImage(argrimg7, xi, yi, 174, 22);
-                    argrimg7.Dispose();
+                    var fileImage = (Image)m_ResMan.GetObject("file_img");
+                    graf.DrawImage(fileImage, xi, yi, 174, 22);
+                    fileImage.Dispose();
                     break;
             }
         }
@@ -1273,13 +1243,13 @@ namespace BrilaVel
             switch (m_type)
             {
                 case EFormType.TYPE_INPUTTEXT:
-                    string durdur;
+                    string inputtype;
                     if (m_password)
-                        durdur = "password";
+                        inputtype = "password";
                     else if (m_multilines)
-                        durdur = "LMInputTextArea";
+                        inputtype = "LMInputTextArea";
                     else
-                        durdur = "text";
+                        inputtype = "text";
 
                     var cols = -1;
                     var maxlength = -1;
@@ -1313,7 +1283,7 @@ namespace BrilaVel
                     }
                     else
                     {
-                        InputBaseTextHTML(fio, ObjectName, formname, m_Variable, cols, maxlength, m_enabled, m_Value, durdur);
+                        InputBaseTextHTML(fio, ObjectName, formname, m_Variable, cols, maxlength, m_enabled, m_Value, inputtype);
                     }
                     break;
                 case EFormType.TYPE_INPUTHIDDEN:
@@ -1408,9 +1378,7 @@ namespace BrilaVel
 
         public override string GetPresetName()
         {
-            var argresman = m_ResMan;
-            var ret = argresman.GetString("RES_ABRVNAMEINPUT");
-            return ret;
+            return m_ResMan.GetString("RES_ABRVNAMEINPUT");
         }
 
         public override object GetPropertyClass()
@@ -1481,8 +1449,8 @@ namespace BrilaVel
             this.m_privatekey = objfield.m_privatekey;
             this.m_theme = objfield.m_theme;
 
-            this.m_ListValue = new OBJFField.CValue[objfield.m_ListValue.Count() - 1 + 1];
-            for (int i = 0; i <= (int)(objfield.m_ListValue.Count() - 1); i++)
+            this.m_ListValue = new OBJFField.CValue[objfield.m_ListValue.Count()];
+            for (int i = 0; i <= objfield.m_ListValue.Count() - 1; i++)
             {
                 this.m_ListValue[i] = new OBJFField.CValue();
                 this.m_ListValue[i].m_associatevalue = objfield.m_ListValue[i].m_associatevalue;
