@@ -444,26 +444,24 @@ namespace BrilaVel
 		
 		public object Init(System.Windows.Forms.Design.IWindowsFormsEditorService service, OBJFField.CValue[] listvalue)
 		{
-			object returnvalue = default(object);
 			int k = 0;
-			System.Windows.Forms.ListBox l = new System.Windows.Forms.ListBox();
 			this.m_service = service;
-			int p = 0;
+			int idx = 0;
 
-			int tmppp5_ = (listvalue.Length - 1);
-			for (k = 0; k <= tmppp5_; k++)
+			int last = listvalue.Length - 1;
+			for (k = 0; k <= last; k++)
 			{
 				{
-					string q = listvalue[k].m_value;
+					string strvalue = listvalue[k].m_value;
 					if (Operators.CompareString(listvalue[k].m_associatevalue, "", false) != 0)
-						q = q + "  [" + listvalue[k].m_associatevalue + "]";
-					p = this.CheckedListBoxCombo.Items.Add(q);
+						strvalue = strvalue + "  [" + listvalue[k].m_associatevalue + "]";
+					idx = this.CheckedListBoxCombo.Items.Add(strvalue);
 					
 					if (listvalue[k].m_selected)
-						this.CheckedListBoxCombo.SetItemCheckState(p, CheckState.Checked);
+						this.CheckedListBoxCombo.SetItemCheckState(idx, CheckState.Checked);
 				}
 			}
-			return returnvalue;
+			return null;
 		}
 		
 		private void ButOk_Click(System.Object eventSender, System.EventArgs eventArgs)
@@ -480,44 +478,44 @@ namespace BrilaVel
 		
 		public void GetValueAndAssValueFormString(string str, ref string value, ref string associate)
 		{
-			int p, q;
+			int iAssStart, iAssEnd;
 			
 			value = str;
 			associate = "";
-			p = Strings.InStrRev(value, "  [", -1, CompareMethod.Binary) + 2;
-			q = Strings.InStrRev(value, "]", -1, CompareMethod.Binary);
-			if (p > 2 && q == value.Length)
+			iAssStart = Strings.InStrRev(value, "  [", -1, CompareMethod.Binary) + 2;
+			iAssEnd = Strings.InStrRev(value, "]", -1, CompareMethod.Binary);
+			if (iAssStart > 2 && iAssEnd == value.Length)
 			{
-				value = Strings.Mid(str, 1, p - 3);
-				associate = Strings.Mid(str, p + 1, q - p - 1);
+				value = Strings.Mid(str, 1, iAssStart - 3);
+				associate = Strings.Mid(str, iAssStart + 1, iAssEnd - iAssStart - 1);
 			}
 		}
 		
 		
 		private void ButAddItemCombo_Click(System.Object eventSender, System.EventArgs eventArgs)
 		{
-			FormItem tmpfitem = new FormItem(m_kernel);
-			tmpfitem.ShowDialog();
-			if (tmpfitem.DialogResult == DialogResult.OK & Operators.CompareString(tmpfitem.TextValue.Text, "", false) != 0)
+			FormItem frmval = new FormItem(m_kernel);
+			frmval.ShowDialog();
+			if (frmval.DialogResult == DialogResult.OK & Operators.CompareString(frmval.TextValue.Text, "", false) != 0)
 			{
-				string tmppp = tmpfitem.TextValue.Text;
-				if (Operators.CompareString(tmpfitem.TextAssValue.Text, "", false) != 0)
-					tmppp = tmppp + "  [" + tmpfitem.TextAssValue.Text + "]";
-				this.CheckedListBoxCombo.Items.Add(tmppp);
+				string strBuff = frmval.TextValue.Text;
+				if (Operators.CompareString(frmval.TextAssValue.Text, "", false) != 0)
+					strBuff = strBuff + "  [" + frmval.TextAssValue.Text + "]";
+				this.CheckedListBoxCombo.Items.Add(strBuff);
 			}
-			tmpfitem.Dispose();
-			tmpfitem = null;
+			frmval.Dispose();
+			frmval = null;
 		}
 		
 		private void ButDelItemCombo_Click(System.Object eventSender, System.EventArgs eventArgs)
 		{
-			int p = 0;
+			int delindex = 0;
 			if (this.CheckedListBoxCombo.SelectedIndex == - 1)
 				return ;
-			p = this.CheckedListBoxCombo.SelectedIndex;
-			this.CheckedListBoxCombo.Items.RemoveAt(p);
-			if (this.CheckedListBoxCombo.Items.Count > p)
-				this.CheckedListBoxCombo.SelectedIndex = p;
+			delindex = this.CheckedListBoxCombo.SelectedIndex;
+			this.CheckedListBoxCombo.Items.RemoveAt(delindex);
+			if (this.CheckedListBoxCombo.Items.Count > delindex)
+				this.CheckedListBoxCombo.SelectedIndex = delindex;
 			else if (this.CheckedListBoxCombo.Items.Count > 0)
 				this.CheckedListBoxCombo.SelectedIndex = (this.CheckedListBoxCombo.Items.Count - 1);
 		}
@@ -527,23 +525,23 @@ namespace BrilaVel
 			if (this.CheckedListBoxCombo.SelectedIndex == - 1)
 				return ;
 			
-			object k = this.CheckedListBoxCombo.Items[this.CheckedListBoxCombo.SelectedIndex];
-			string tmppp = null, p = null;
-			this.GetValueAndAssValueFormString(Conversions.ToString(k), ref tmppp, ref p);
+			object str = this.CheckedListBoxCombo.Items[this.CheckedListBoxCombo.SelectedIndex];
+			string value = null, associate = null;
+			this.GetValueAndAssValueFormString(Conversions.ToString(str), ref value, ref associate);
 			
-			FormItem q = new FormItem(m_kernel);
-			 q.TextValue.Text = tmppp;
-			q.TextAssValue.Text = p;
-			q.ShowDialog();
-			if (q.DialogResult == DialogResult.OK & Operators.CompareString(q.TextValue.Text, "", false) != 0)
+			FormItem frmval = new FormItem(m_kernel);
+			 frmval.TextValue.Text = value;
+			frmval.TextAssValue.Text = associate;
+			frmval.ShowDialog();
+			if (frmval.DialogResult == DialogResult.OK & Operators.CompareString(frmval.TextValue.Text, "", false) != 0)
 			{
-				string tmpt = q.TextValue.Text;
-				if (Operators.CompareString(q.TextAssValue.Text, "", false) != 0)
-					tmpt = tmpt + "  [" + q.TextAssValue.Text + "]";
-				this.CheckedListBoxCombo.Items[this.CheckedListBoxCombo.SelectedIndex] = tmpt;
+				string strBuff = frmval.TextValue.Text;
+				if (Operators.CompareString(frmval.TextAssValue.Text, "", false) != 0)
+					strBuff = strBuff + "  [" + frmval.TextAssValue.Text + "]";
+				this.CheckedListBoxCombo.Items[this.CheckedListBoxCombo.SelectedIndex] = strBuff;
 			}
-			q.Dispose();
-			q = null;
+			frmval.Dispose();
+			frmval = null;
 		}
 		
 		private void UnCheckAllForCombo()
@@ -583,18 +581,18 @@ namespace BrilaVel
 			if (this.CheckedListBoxCombo.SelectedIndex == - 1)
 				return ;
 			
-			int p = this.CheckedListBoxCombo.Items.Count;
+			int n = this.CheckedListBoxCombo.Items.Count;
 			
-			for (int k = 1; k <= p - 1; k++)
+			for (int k = 1; k <= n - 1; k++)
 			{
 				if (this.CheckedListBoxCombo.GetSelected(k))
 				{
-					object q = this.CheckedListBoxCombo.Items[k];
-					CheckState tmpppp = this.CheckedListBoxCombo.GetItemCheckState(k);
+					object storeditem = this.CheckedListBoxCombo.Items[k];
+					CheckState CheckValue = this.CheckedListBoxCombo.GetItemCheckState(k);
 					this.CheckedListBoxCombo.Items.RemoveAt(k);
-					this.CheckedListBoxCombo.Items.Insert(k - 1, q);
+					this.CheckedListBoxCombo.Items.Insert(k - 1, storeditem);
 					this.CheckedListBoxCombo.SetSelected(k - 1, true);
-					this.CheckedListBoxCombo.SetItemCheckState(k - 1, tmpppp);
+					this.CheckedListBoxCombo.SetItemCheckState(k - 1, CheckValue);
 					break;
 				}
 			}
@@ -605,18 +603,18 @@ namespace BrilaVel
 			if (this.CheckedListBoxCombo.SelectedIndex == - 1)
 				return ;
 			
-			int p = this.CheckedListBoxCombo.Items.Count;
+			int n = this.CheckedListBoxCombo.Items.Count;
 			
-			for (int k = p - 2; k >= 0; k--)
+			for (int k = n - 2; k >= 0; k--)
 			{
 				if (this.CheckedListBoxCombo.GetSelected(k))
 				{
-					object q = this.CheckedListBoxCombo.Items[k];
-					CheckState tmpppp = this.CheckedListBoxCombo.GetItemCheckState(k);
+					object storeditem = this.CheckedListBoxCombo.Items[k];
+					CheckState CheckValue = this.CheckedListBoxCombo.GetItemCheckState(k);
 					this.CheckedListBoxCombo.Items.RemoveAt(k);
-					this.CheckedListBoxCombo.Items.Insert(k + 1, q);
+					this.CheckedListBoxCombo.Items.Insert(k + 1, storeditem);
 					this.CheckedListBoxCombo.SetSelected(k + 1, true);
-					this.CheckedListBoxCombo.SetItemCheckState(k + 1, tmpppp);
+					this.CheckedListBoxCombo.SetItemCheckState(k + 1, CheckValue);
 					break;
 				}
 			}
