@@ -12,9 +12,8 @@ namespace BrilaVel
 
 		public FormFieldPropertyClass(LMHypKernelWrp11.CLMObject objet, KernelManageObject.CLMManageObject manobjet)
 		{
-			object argobjet = objet;
-			SetObjectBase(ref argobjet);
-			objet = (LMHypKernelWrp11.CLMObject) argobjet;
+			object objectbase = objet;
+			SetObjectBase(ref objectbase);
 			m_ff = (OBJFField) manobjet;
 			
 		}

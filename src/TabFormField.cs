@@ -36,7 +36,7 @@ namespace BrilaVel
 			m_formfield = objmanage;
 			m_objwrp = obj;
 
-			object kernel = m_kernel;
+			object kernel;
 			m_objwrp.GetKernel(out kernel);
 			m_kernel = (LMHypKernelWrp11.CLMKernel)kernel;
 
@@ -607,7 +607,7 @@ namespace BrilaVel
 		
 			PushUndoModifyObject();
 
-			OBJFField.CValue[] vettmp = new OBJFField.CValue[CheckedListBoxListBox.Items.Count-1+1];
+			OBJFField.CValue[] listvalue = new OBJFField.CValue[CheckedListBoxListBox.Items.Count];
 			int i;
 			int n = CheckedListBoxListBox.Items.Count - 1;
 			for (i = 0; i <= n; i++) {
@@ -617,17 +617,17 @@ namespace BrilaVel
 				
 				GetValueAndAssValueFormString (Convert.ToString(str), out value, out associate);
 
-				vettmp[i] = new OBJFField.CValue();
-				vettmp[i].m_value = value;
-				vettmp[i].m_associatevalue = associate;
+				listvalue[i] = new OBJFField.CValue();
+				listvalue[i].m_value = value;
+				listvalue[i].m_associatevalue = associate;
 				if (CheckedListBoxListBox.GetItemCheckState(i) == System.Windows.Forms.CheckState.Checked) {
-					vettmp[i].m_selected = true;
+					listvalue[i].m_selected = true;
 				} else {
-					vettmp[i].m_selected = false;
+					listvalue[i].m_selected = false;
 				}
 			}
 
-			m_formfield.m_ListValue = vettmp;
+			m_formfield.m_ListValue = listvalue;
 			m_formfield.RecalcFormField();
 		}
 
@@ -635,7 +635,7 @@ namespace BrilaVel
 		private void UpdateListBoxComboValuesInElement () {
 			PushUndoModifyObject();
 
-			OBJFField.CValue[] vettmp = new OBJFField.CValue[CheckedListBoxCombo.Items.Count-1+1];
+			OBJFField.CValue[] listvalue = new OBJFField.CValue[CheckedListBoxCombo.Items.Count];
 			int i;
 			int n = CheckedListBoxCombo.Items.Count - 1;
 			for (i = 0; i <= n; i++) {
@@ -645,17 +645,17 @@ namespace BrilaVel
 
 				GetValueAndAssValueFormString (Convert.ToString(str), out value, out associate);
 				
-				vettmp[i] = new OBJFField.CValue();
-				vettmp[i].m_value = value;
-				vettmp[i].m_associatevalue = associate;
+				listvalue[i] = new OBJFField.CValue();
+				listvalue[i].m_value = value;
+				listvalue[i].m_associatevalue = associate;
 				if (CheckedListBoxCombo.GetItemCheckState(i) == System.Windows.Forms.CheckState.Checked) {
-					vettmp[i].m_selected = true;
+					listvalue[i].m_selected = true;
 				} else {
-					vettmp[i].m_selected = false;
+					listvalue[i].m_selected = false;
 				}
 			}
 
-			m_formfield.m_ListValue = vettmp;
+			m_formfield.m_ListValue = listvalue;
 			m_formfield.RecalcFormField();
 		}
 
